@@ -1,0 +1,3 @@
+public static class ManagerValues {
+	public static bool zoomInDoor = false;		// the camera zooms into the door
+}
