@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine and its iTween plug-in.
+using static System.Reflection.BindingFlags;
 namespace UnityEngine;
 
 public struct Color { public float r, g, b, a; }
@@ -12,13 +13,12 @@ public class Renderer { public Material material = new(); }
 
 public class MonoBehaviour { public GameObject gameObject; public Renderer renderer; }
 
-// its components
 public class GameObject : List<MonoBehaviour> {
 	public bool activeSelf = true;
 	public void SetActive(bool value) { activeSelf = value; }
 	public void SendMessage(string name, params object[] args) {
 		foreach (var c in ToArray())
-			c.GetType().GetMethod(name, (System.Reflection.BindingFlags)52)?.Invoke(c, args);
+			c.GetType().GetMethod(name, Instance | Public | NonPublic)?.Invoke(c, args);
 	}
 }
 
